@@ -49,6 +49,15 @@ namespace Qualaren.Ambiente.SistriModule
         }
 
         /// <summary>
+        /// TIPO_MOVIMENTO of the host's movements (TESTATA_MOVIMENTI).
+        /// </summary>
+        public enum TipiMovimentiAmbiente
+        {
+            CARICO = 1,
+            SCARICO = 2
+        }
+
+        /// <summary>
         /// Only catalogs whose remote version is newer than the stored one are downloaded and
         /// rewritten.
         /// </summary>

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using Qualaren.Sistri;
+using Qualaren.Sistri.Core;
 using dv.Plugin.Connector;
 using System.Data;
 using Qualaren.Sistri.Core.SIS;
@@ -54,7 +55,7 @@ namespace Qualaren.Ambiente.SistriModule
             filtro.dataEoraMovimentazioneFineSpecified = filtro.dataEoraMovimentazioneFine.HasValue;
 
             // Asks the service for every movement, not a subset, within the date window.
-            filtro.movimentazioniDaMostrare = MovimentazioniDaMostrare.tutte.ToString();
+            filtro.movimentazioniDaMostrare = MovimentazioniDaMostrare.TUTTE.ToString();
             return filtro;
         }
 

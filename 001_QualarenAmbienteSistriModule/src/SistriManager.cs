@@ -940,7 +940,7 @@ namespace Qualaren.Ambiente.SistriModule
 
 		private void cmdNewReg_Click(object sender, EventArgs e)
 		{
-			var newFrom = new RegistrazioneCronoUI();
+			var newFrom = new RegistriCronoUI();
 			newFrom.Show();
 		}
 

@@ -175,5 +175,45 @@ namespace Qualaren.Sistri.Core
             return result > 0;
         }
 
+        /// <summary>
+        /// Turns a value read from the service into the value of a command parameter: null becomes
+        /// DBNull, the service's wrapped types give what they carry (LongNumber its number,
+        /// DoubleNumber its number, Flag its bool, Catalogo its id), an array of strings is joined
+        /// with commas, anything else is kept as it is. valueType is the type the caller expects.
+        /// </summary>
+        public static object ValidateValue(object value, Type valueType)
+        {
+            if (value == null)
+                return DBNull.Value;
+            if (value is Qualaren.Sistri.Core.SIS.LongNumber)
+                return ((Qualaren.Sistri.Core.SIS.LongNumber)value).@long;
+            if (value is Qualaren.Sistri.Core.SIS.DoubleNumber)
+                return ((Qualaren.Sistri.Core.SIS.DoubleNumber)value).@double;
+            if (value is Qualaren.Sistri.Core.SIS.Flag)
+                return ((Qualaren.Sistri.Core.SIS.Flag)value).@bool;
+            if (value is Qualaren.Sistri.Core.SIS.Catalogo)
+                return (object)((Qualaren.Sistri.Core.SIS.Catalogo)value).idCatalogo ?? DBNull.Value;
+            if (value is string[])
+                return string.Join(",", (string[])value);
+            return value;
+        }
+
+        /// <summary>
+        /// Fills the {0} and {1} of commandText with the bracketed parameter names and one ? for
+        /// each parameter, in the order the parameters were added: with IdSis and Versione,
+        /// "INSERT INTO T ( {0} ) VALUES ( {1} )" becomes "INSERT INTO T ( [IdSis],[Versione] ) VALUES ( ?,? )".
+        /// </summary>
+        public static string BuildInsertCommandText(OleDbCommand cmd, string commandText)
+        {
+            string[] names = new string[cmd.Parameters.Count];
+            string[] marks = new string[cmd.Parameters.Count];
+            for (int i = 0; i < cmd.Parameters.Count; i++)
+            {
+                names[i] = string.Format("[{0}]", cmd.Parameters[i].ParameterName);
+                marks[i] = "?";
+            }
+            return string.Format(commandText, string.Join(",", names), string.Join(",", marks));
+        }
+
     }
 }
