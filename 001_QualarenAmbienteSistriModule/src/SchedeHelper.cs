@@ -140,12 +140,12 @@ namespace Qualaren.Ambiente.SistriModule
             index += 20;
             // Paging advances index in steps of 20 and stops once it reaches the service's
             // reported itemsIndividuati total. For example, a total of 45 gives requests at index
-            // 1, 21 and 41. versionePaginazioneRichiesta is set once to 1 and never updated, so
-            // every request in this loop sends the same value as the first call.
+            // 1, 21 and 41, each sent as the start of the page.
             for (; // While
-                index < movs.itemsIndividuati.@long;
+                index <= movs.itemsIndividuati.@long;
                 index += 20)
             {
+                versionePaginazioneRichiesta.@long = index;
                 try
                 {
                     movs = SISProxySchede.GetElencoMovimentazioni(Engine.Instance.SISTRI_IDENTITY_NAME, Engine.Instance.SISTRI_USER_ID, filtro, versionePaginazioneRichiesta);
@@ -217,7 +217,7 @@ namespace Qualaren.Ambiente.SistriModule
                 Engine.Instance.sistriDbHelper.ExecuteNonQuery(deleteCmd);
 
                 // Inserisco per ogni idSis scheda associata i record ad apposita tabella
-                foreach (string idSchedaAssociata in movimentazione.idSISSchedeAssociate)
+                foreach (string idSchedaAssociata in movimentazione.idSISSchedeAssociate ?? new string[0])
                 {
                     // Se non esiste quel record lo inserisco
                     if (!Engine.Instance.sistriDbHelper.RecordExists("SchedeMovimentazione",
@@ -406,7 +406,7 @@ namespace Qualaren.Ambiente.SistriModule
                     cmd.Parameters.Add("Quantita", OleDbType.Numeric).Value = ValidateValue(cp.quantita, typeof(LongNumber));
                     cmd.Parameters.Add("StatoFisicoRifiuto", OleDbType.VarChar).Value = ValidateValue(cp.statoFisicoRifiuto, typeof(Catalogo));
                     cmd.Parameters.Add("TargaAutomezzo", OleDbType.VarChar).Value = ValidateValue(cp.targaAutomezzo, typeof(string));
-                    cmd.Parameters.Add("TargaRimorchio", OleDbType.VarChar).Value = ValidateValue(cp.targaAutomezzo, typeof(string));
+                    cmd.Parameters.Add("TargaRimorchio", OleDbType.VarChar).Value = ValidateValue(cp.targaRimorchio, typeof(string));
                     cmd.Parameters.Add("TipoImballaggio", OleDbType.VarChar).Value = ValidateValue(cp.tipoImballaggio, typeof(Catalogo));
                     cmd.Parameters.Add("Volume", OleDbType.Numeric).Value = ValidateValue(cp.volume, typeof(DoubleNumber));
                 }
@@ -515,15 +515,15 @@ namespace Qualaren.Ambiente.SistriModule
         }
 
         /// <summary>
-        /// Adds one SchedeRegCronoDetail row per register id linked to the form. A null
-        /// idSISRegistrazioniCrono throws here.
+        /// Adds one SchedeRegCronoDetail row per register id linked to the form. A form with no
+        /// linked registration comes from the service with a null list and adds nothing.
         /// </summary>
         private static void SaveRegCronoDetail(SchedaSISTRI scheda)
         {
             string commandText;
             OleDbCommand cmd;
 
-            foreach (string idRegCrono in scheda.idSISRegistrazioniCrono)
+            foreach (string idRegCrono in scheda.idSISRegistrazioniCrono ?? new string[0])
             {
                 cmd = new OleDbCommand();
                 commandText = "INSERT INTO [SchedeRegCronoDetail] ( {0} ) VALUES ( {1} ) ";

@@ -891,7 +891,7 @@ namespace Qualaren.Ambiente.SistriModule
 		{
 			// Reads the column by name from whatever the registry query returns, so that result
 			// must include an idsis column.
-			var idsis = dgvAziende["idsis", e.RowIndex].Value.ToString();
+			var idsis = dgvAziende.Rows[e.RowIndex].Cells["idsis"].Value.ToString();
 			dgvUnitaLocali.DataSource = pluginInstance.GetUnitaLocaliSistriFromDB(idsis);
 			dgvUnitaLocali.Refresh();
 		}
@@ -899,7 +899,7 @@ namespace Qualaren.Ambiente.SistriModule
 		private void dgvMovimentazioni_RowEnter(object sender, DataGridViewCellEventArgs e)
 		{
 			// Form rows are looked up by the idsis value of the movement just entered.
-			var idsis = dgvMovimentazioni["idsis", e.RowIndex].Value.ToString();
+			var idsis = dgvMovimentazioni.Rows[e.RowIndex].Cells["idsis"].Value.ToString();
 			dgvSchede.DataSource = SchedeHelper.GetSchedeSistriFromDB(idsis);
 			dgvSchede.Refresh();
 		}

@@ -8,7 +8,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
 	/// </summary>
 	public class DettaglioForm : Form
 	{
-		private TableLayoutPanel tblCampi;
+		private Panel pnlCampi;
 		private Button cmdClose;
 
 		public DettaglioForm(string titolo)
@@ -21,30 +21,26 @@ namespace Qualaren.Ambiente.SistriModule.Forms
 		{
 			if (selectedRow == null) return false;
 
-			tblCampi.Controls.Clear();
-			tblCampi.RowCount = selectedRow.Cells.Count;
+			pnlCampi.Controls.Clear();
 			for (int i = 0; i < selectedRow.Cells.Count; i++)
 			{
 				object value = selectedRow.Cells[i].Value;
-				tblCampi.Controls.Add(new Label { AutoSize = true, Anchor = AnchorStyles.Left, Text = selectedRow.DataGridView.Columns[i].HeaderText }, 0, i);
-				tblCampi.Controls.Add(new TextBox { ReadOnly = true, Dock = DockStyle.Fill, Name = "txt" + selectedRow.DataGridView.Columns[i].Name, Text = value == null ? string.Empty : value.ToString() }, 1, i);
+				pnlCampi.Controls.Add(new Label { AutoSize = true, Location = new System.Drawing.Point(3, 6 + 26 * i), Text = selectedRow.DataGridView.Columns[i].HeaderText });
+				pnlCampi.Controls.Add(new TextBox { ReadOnly = true, Location = new System.Drawing.Point(170, 3 + 26 * i), Size = new System.Drawing.Size(260, 20), Name = "txt" + selectedRow.DataGridView.Columns[i].Name, Text = value == null ? string.Empty : value.ToString() });
 			}
 			return true;
 		}
 
 		private void InitializeComponent()
 		{
-			this.tblCampi = new TableLayoutPanel();
+			this.pnlCampi = new Panel();
 			this.cmdClose = new Button();
 			this.SuspendLayout();
-			this.tblCampi.AutoScroll = true;
-			this.tblCampi.ColumnCount = 2;
-			this.tblCampi.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-			this.tblCampi.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
-			this.tblCampi.Location = new System.Drawing.Point(12, 12);
-			this.tblCampi.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-			this.tblCampi.Name = "tblCampi";
-			this.tblCampi.Size = new System.Drawing.Size(460, 400);
+			this.pnlCampi.AutoScroll = true;
+			this.pnlCampi.Location = new System.Drawing.Point(12, 12);
+			this.pnlCampi.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			this.pnlCampi.Name = "pnlCampi";
+			this.pnlCampi.Size = new System.Drawing.Size(460, 400);
 			this.cmdClose.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			this.cmdClose.DialogResult = DialogResult.Cancel;
 			this.cmdClose.Location = new System.Drawing.Point(397, 420);
@@ -53,7 +49,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
 			this.cmdClose.Text = "Chiudi";
 			this.CancelButton = this.cmdClose;
 			this.ClientSize = new System.Drawing.Size(484, 455);
-			this.Controls.Add(this.tblCampi);
+			this.Controls.Add(this.pnlCampi);
 			this.Controls.Add(this.cmdClose);
 			this.MinimizeBox = false;
 			this.StartPosition = FormStartPosition.CenterParent;
