@@ -8,7 +8,7 @@ namespace Qualaren.Ambiente.SistriModule
     /// <summary>
     /// Links between the SISTRI sites (UnitaLocali) and the host's sites (UNITA_LOCALI).
     /// </summary>
-    internal static class AnagHelper
+    public static class AnagHelper
     {
         /// <summary>
         /// The word that names each TIPO_ATTIVITA code of the host, as ULMapping shows them:

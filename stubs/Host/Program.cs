@@ -28,8 +28,10 @@ namespace AmbienteHost
         public event loadEventHandler OnPluginContextLoad;
         public event unloadEventHandler OnPluginContextUnload;
         public event menuActionEventHandler OnPluginContextMenuAction;
+#pragma warning disable 67 // the host stand-in has no toolbar and no custom events
         public event toolbarActionEventHandler OnPluginContextToolBarAction;
         public event raiseCustomEventHandler OnPluginContextCustomEvent;
+#pragma warning restore 67
 
         public object GetSetting(string key)
         {

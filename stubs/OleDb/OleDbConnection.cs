@@ -29,7 +29,7 @@ namespace System.Data.OleDb
             if (string.IsNullOrEmpty(dataSource) || !File.Exists(dataSource))
                 throw new InvalidOperationException(string.Format("Impossibile trovare il file '{0}'.", dataSource));
             // Write-ahead logging lets a reader left open by a caller live beside the writers.
-            Inner = new SqliteConnection("Data Source=" + dataSource + ";Version=3;Journal Mode=WAL;");
+            Inner = new SqliteConnection("Data Source=" + dataSource + ";Version=3;Journal Mode=WAL;Enlist=N;");
             Inner.Open();
         }
 

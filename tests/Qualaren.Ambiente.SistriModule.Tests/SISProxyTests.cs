@@ -78,7 +78,7 @@ namespace Qualaren.Ambiente.SistriModule.Tests
 
             SISProxySchede.DeleteSchedaSISTRI(U, U, new DeleteSchedaSISTRIRequest { identity = U, idSISScheda = idScheda });
 
-            Assert.Null(SISProxySchede.GetMovimentazioneRifiuto(U, U, mov.idSIS).idSISSchedeAssociate);
+            Assert.Empty(SISProxySchede.GetElencoSchedeSISTRI(U, U, mov.idSIS));
             Assert.Equal(3, SISProxySchede.GetVersioneMovimentazione(U, U, mov.idSIS).@long);
             Assert.ThrowsAny<Exception>(() => SISProxySchede.GetSchedaSISTRI(U, U, idScheda));
         }

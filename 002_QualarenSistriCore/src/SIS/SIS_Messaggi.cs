@@ -305,7 +305,7 @@ namespace Qualaren.Sistri.Core.SIS
     [GeneratedCode("System.ServiceModel", "4.0.0.0"), EditorBrowsable(EditorBrowsableState.Advanced), DebuggerStepThrough, MessageContract(WrapperName="GetSediAziendePartnerResponse", WrapperNamespace="http://www.sistri.it/SIS_WSDL/", IsWrapped=true)]
     public class GetSediAziendePartnerResponse
     {
-        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlElement("sediPartner", Form=XmlSchemaForm.Unqualified, IsNullable=true)]
+        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlArray(Form=XmlSchemaForm.Unqualified), XmlArrayItem("item", Form=XmlSchemaForm.Unqualified)]
         public Sede_summary[] sediPartner;
 
         public GetSediAziendePartnerResponse()
@@ -381,7 +381,7 @@ namespace Qualaren.Sistri.Core.SIS
     [GeneratedCode("System.ServiceModel", "4.0.0.0"), EditorBrowsable(EditorBrowsableState.Advanced), DebuggerStepThrough, MessageContract(WrapperName="GetTokensResponse", WrapperNamespace="http://www.sistri.it/SIS_WSDL/", IsWrapped=true)]
     public class GetTokensResponse
     {
-        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlElement("tokens", Form=XmlSchemaForm.Unqualified, IsNullable=true)]
+        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlArray(Form=XmlSchemaForm.Unqualified), XmlArrayItem("item", Form=XmlSchemaForm.Unqualified)]
         public Token[] tokens;
 
         public GetTokensResponse()
@@ -421,7 +421,7 @@ namespace Qualaren.Sistri.Core.SIS
     {
         [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlElement(Form=XmlSchemaForm.Unqualified)]
         public string esito;
-        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=1), XmlElement("categorie", Form=XmlSchemaForm.Unqualified, IsNullable=true)]
+        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=1), XmlArray(Form=XmlSchemaForm.Unqualified), XmlArrayItem("item", Form=XmlSchemaForm.Unqualified)]
         public CategoriaIscrizione[] categorie;
 
         public RecuperaCategorieIscrizioneResponse()
@@ -542,7 +542,7 @@ namespace Qualaren.Sistri.Core.SIS
     [GeneratedCode("System.ServiceModel", "4.0.0.0"), EditorBrowsable(EditorBrowsableState.Advanced), DebuggerStepThrough, MessageContract(WrapperName="RecuperaRegistriAssociatiResponse", WrapperNamespace="http://www.sistri.it/SIS_WSDL/", IsWrapped=true)]
     public class RecuperaRegistriAssociatiResponse
     {
-        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlElement("registri", Form=XmlSchemaForm.Unqualified, IsNullable=true)]
+        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlArray(Form=XmlSchemaForm.Unqualified), XmlArrayItem("item", Form=XmlSchemaForm.Unqualified)]
         public IdSISeVersione[] registri;
 
         public RecuperaRegistriAssociatiResponse()
@@ -617,7 +617,7 @@ namespace Qualaren.Sistri.Core.SIS
     {
         [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlElement(Form=XmlSchemaForm.Unqualified)]
         public string esito;
-        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=1), XmlElement("documentData", Form=XmlSchemaForm.Unqualified, IsNullable=true)]
+        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=1), XmlArray(Form=XmlSchemaForm.Unqualified), XmlArrayItem("item", Form=XmlSchemaForm.Unqualified)]
         public DocumentData[] documentData;
 
         public GetDocsSchedaResponse()
@@ -658,7 +658,7 @@ namespace Qualaren.Sistri.Core.SIS
     {
         [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlElement(Form=XmlSchemaForm.Unqualified)]
         public string esito;
-        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=1), XmlElement("documentData", Form=XmlSchemaForm.Unqualified, IsNullable=true)]
+        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=1), XmlArray(Form=XmlSchemaForm.Unqualified), XmlArrayItem("item", Form=XmlSchemaForm.Unqualified)]
         public DocumentData[] documentData;
 
         public GetDocsRegistrazioneResponse()
@@ -975,7 +975,7 @@ namespace Qualaren.Sistri.Core.SIS
     [GeneratedCode("System.ServiceModel", "4.0.0.0"), EditorBrowsable(EditorBrowsableState.Advanced), DebuggerStepThrough, MessageContract(WrapperName="GetElencoSchedeSISTRIResponse", WrapperNamespace="http://www.sistri.it/SIS_WSDL/", IsWrapped=true)]
     public class GetElencoSchedeSISTRIResponse
     {
-        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlElement("schedeSISTRI", Form=XmlSchemaForm.Unqualified, IsNullable=true)]
+        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlArray(Form=XmlSchemaForm.Unqualified), XmlArrayItem("item", Form=XmlSchemaForm.Unqualified)]
         public SchedaSISTRI_summary[] schedeSISTRI;
 
         public GetElencoSchedeSISTRIResponse()
@@ -1033,7 +1033,7 @@ namespace Qualaren.Sistri.Core.SIS
         public string identity;
         [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=1), XmlElement(Form=XmlSchemaForm.Unqualified, IsNullable=true)]
         public ParametriAggiuntivi parametriAggiuntivi;
-        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=2), XmlElement("tratteTrasporto", Form=XmlSchemaForm.Unqualified)]
+        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=2), XmlArray(Form=XmlSchemaForm.Unqualified), XmlArrayItem("item", Form=XmlSchemaForm.Unqualified)]
         public Tratta_Base[] tratteTrasporto;
         [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=3), XmlElement(Form=XmlSchemaForm.Unqualified)]
         public SchedaSISTRI_Base scheda;
@@ -1218,7 +1218,7 @@ namespace Qualaren.Sistri.Core.SIS
     [GeneratedCode("System.ServiceModel", "4.0.0.0"), EditorBrowsable(EditorBrowsableState.Advanced), DebuggerStepThrough, MessageContract(WrapperName="RichiediCodiciPerMovimentazioniBiancheResponse", WrapperNamespace="http://www.sistri.it/SIS_WSDL/", IsWrapped=true)]
     public class RichiediCodiciPerMovimentazioniBiancheResponse
     {
-        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlElement("movimentazioni", Form=XmlSchemaForm.Unqualified, IsNullable=true)]
+        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlArray(Form=XmlSchemaForm.Unqualified), XmlArrayItem("item", Form=XmlSchemaForm.Unqualified)]
         public Movimentazione[] movimentazioni;
 
         public RichiediCodiciPerMovimentazioniBiancheResponse()
@@ -1240,7 +1240,7 @@ namespace Qualaren.Sistri.Core.SIS
         public ParametriAggiuntivi parametriAggiuntivi;
         [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=2), XmlElement(Form=XmlSchemaForm.Unqualified)]
         public string idSISMovimentazione;
-        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=3), XmlElement("tratteTrasporto", Form=XmlSchemaForm.Unqualified)]
+        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=3), XmlArray(Form=XmlSchemaForm.Unqualified), XmlArrayItem("item", Form=XmlSchemaForm.Unqualified)]
         public Tratta_Base[] tratteTrasporto;
         [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=4), XmlElement(Form=XmlSchemaForm.Unqualified)]
         public SchedaSISTRI_Base scheda;
@@ -1287,7 +1287,7 @@ namespace Qualaren.Sistri.Core.SIS
         public ParametriAggiuntivi parametriAggiuntivi;
         [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=2), XmlElement(Form=XmlSchemaForm.Unqualified)]
         public string idSISMovimentazione;
-        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=3), XmlElement("tratteTrasporto", Form=XmlSchemaForm.Unqualified)]
+        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=3), XmlArray(Form=XmlSchemaForm.Unqualified), XmlArrayItem("item", Form=XmlSchemaForm.Unqualified)]
         public Tratta_Base[] tratteTrasporto;
         [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=4), XmlElement(Form=XmlSchemaForm.Unqualified)]
         public SchedaSISTRI_Base scheda;
@@ -1558,7 +1558,7 @@ namespace Qualaren.Sistri.Core.SIS
     [GeneratedCode("System.ServiceModel", "4.0.0.0"), EditorBrowsable(EditorBrowsableState.Advanced), DebuggerStepThrough, MessageContract(WrapperName="GetRegistroCronologicoResponse", WrapperNamespace="http://www.sistri.it/SIS_WSDL/", IsWrapped=true)]
     public class GetRegistroCronologicoResponse
     {
-        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlElement("registriCronologici", Form=XmlSchemaForm.Unqualified, IsNullable=true)]
+        [MessageBodyMember(Namespace="http://www.sistri.it/SIS_WSDL/", Order=0), XmlArray(Form=XmlSchemaForm.Unqualified), XmlArrayItem("item", Form=XmlSchemaForm.Unqualified)]
         public RegistroCronologico[] registriCronologici;
 
         public GetRegistroCronologicoResponse()

@@ -344,7 +344,7 @@ namespace Qualaren.Sistri.Core.SIS
     [Serializable, GeneratedCode("System.Xml", "4.0.30319.1015"), DebuggerStepThrough, DesignerCategory("code"), XmlType(Namespace="http://www.sistri.it/SIS_WSDL/")]
     public partial class ElencoMovimentazioni
     {
-        [XmlElement("movimentazioni", Form=XmlSchemaForm.Unqualified, IsNullable=true, Order=0)]
+        [XmlArray(Form=XmlSchemaForm.Unqualified, Order=0), XmlArrayItem("item", Form=XmlSchemaForm.Unqualified)]
         public Movimentazione[] movimentazioni { get; set; }
 
         [XmlElement(Form=XmlSchemaForm.Unqualified, Order=1)]
