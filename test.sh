@@ -12,7 +12,7 @@ TESTS=tests/Qualaren.Ambiente.SistriModule.Tests/bin/Release/net48/Qualaren.Ambi
 RESULTS=$(mktemp)
 
 if [ -z "$DISPLAY" ]; then RUN="xvfb-run -a"; else RUN=""; fi
-$RUN mono "$RUNNER" "$TESTS" -xml "$RESULTS"
+$RUN mono "$RUNNER" "$TESTS" -maxthreads unlimited -xml "$RESULTS"
 
 python3 - "$RESULTS" <<'PY'
 import sys, xml.etree.ElementTree as ET

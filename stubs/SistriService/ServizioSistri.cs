@@ -10,7 +10,7 @@ using Qualaren.Sistri.Core.SIS;
 
 namespace SistriService
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, IncludeExceptionDetailInFaults = true)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, UseSynchronizationContext = false, IncludeExceptionDetailInFaults = true)]
     public partial class ServizioSistri : SIS_WSDL
     {
         private const int PAGINA = 20;

@@ -2,7 +2,11 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using dv.Plugin.Connector;
-using System.Diagnostics;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Mono.Data.Sqlite;
 
 namespace Qualaren.Ambiente.SistriModule.Tests
 {
@@ -13,8 +17,8 @@ namespace Qualaren.Ambiente.SistriModule.Tests
     public sealed class Ambiente : IDisposable
     {
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "sistri-test-" + Guid.NewGuid().ToString("N"));
-        public readonly Form Window = new Form();
-        public readonly MenuStrip Menu = new MenuStrip();
+        public readonly Form Window;
+        public readonly MenuStrip Menu;
         public PluginBase Plugin;
 
         public string AmbienteDb { get { return Path.Combine(Dir, "ambiente.db"); } }
@@ -22,6 +26,11 @@ namespace Qualaren.Ambiente.SistriModule.Tests
 
         public Ambiente(bool carica = true)
         {
+            // The test threads run no message loop: a WinForms synchronization context left on one
+            // by a disposed window would swallow the continuations of the service calls.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            Window = new Form();
+            Menu = new MenuStrip();
             Directory.CreateDirectory(Dir);
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             Esegui(SistriDb, File.ReadAllText(Path.Combine(bin, "sql", "sistri.sql")) + File.ReadAllText(Path.Combine(bin, "sistri-settings.sql")));
@@ -38,18 +47,28 @@ namespace Qualaren.Ambiente.SistriModule.Tests
             AmbienteHost.Program.CaricaPlugin(Window, Menu, ambienteDb, out Plugin);
         }
 
-        /// <summary>Runs SQL with the sqlite3 shell and gives back what it prints.</summary>
+        /// <summary>
+        /// Runs the statements of a SQL text one by one and gives back the rows of the last one,
+        /// a line a row with its values joined by "|".
+        /// </summary>
         public static string Esegui(string db, string sql)
         {
-            var info = new ProcessStartInfo("sqlite3", "\"" + db + "\"") { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
-            using (Process sqlite = Process.Start(info))
+            var righe = new List<string>();
+            using (var cn = new SqliteConnection("Data Source=" + db + ";Version=3;Journal Mode=WAL;Enlist=N;"))
             {
-                sqlite.StandardInput.Write(sql);
-                sqlite.StandardInput.Close();
-                string output = sqlite.StandardOutput.ReadToEnd().Trim();
-                sqlite.WaitForExit();
-                return output;
+                cn.Open();
+                foreach (string statement in Regex.Split(sql, @";[ \t]*(?:\r?\n|$)").Where(t => Regex.Replace(t, "--.*", "").Trim().Length > 0))
+                {
+                    righe.Clear();
+                    using (var cmd = new SqliteCommand(statement, cn))
+                    using (var reader = cmd.ExecuteReader())
+                    {
+                        while (reader.Read())
+                            righe.Add(string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(i => Convert.ToString(reader.GetValue(i), CultureInfo.InvariantCulture))));
+                    }
+                }
             }
+            return string.Join("\n", righe);
         }
 
         public void Dispose()
