@@ -83,6 +83,10 @@ namespace AmbienteHost
         [STAThread]
         public static void Main(string[] args)
         {
+            // Under Mono a service call made on the UI thread hands its completion to the
+            // thread's synchronization context, which a blocked UI thread never runs: the host
+            // installs none, so the completions run on the thread pool.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             var window = new Form { Text = "Ambiente", Width = 900, Height = 600, Name = "Ambiente" };
             var menu = new MenuStrip { Name = "menuPrincipale" };
