@@ -11,8 +11,14 @@ RUNNER="$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 TESTS=tests/Qualaren.Ambiente.SistriModule.Tests/bin/Release/net48/Qualaren.Ambiente.SistriModule.Tests.dll
 RESULTS=$(mktemp)
 
+# The runner runs beside the tests, in the same application domain (Mono may hang unloading a
+# test domain), with the tests' configuration (the SISTRI client endpoint) as its own.
+OUT=$(dirname "$TESTS")
+cp -n "$(dirname "$RUNNER")"/xunit.console.exe "$(dirname "$RUNNER")"/*.dll "$OUT"/
+cp "$TESTS.config" "$OUT/xunit.console.exe.config"
+
 if [ -z "$DISPLAY" ]; then RUN="xvfb-run -a"; else RUN=""; fi
-$RUN mono "$RUNNER" "$TESTS" -maxthreads unlimited -xml "$RESULTS"
+timeout 1500 $RUN mono "$OUT/xunit.console.exe" "$TESTS" -noappdomain -maxthreads unlimited -xml "$RESULTS"
 
 python3 - "$RESULTS" <<'PY'
 import sys, xml.etree.ElementTree as ET
