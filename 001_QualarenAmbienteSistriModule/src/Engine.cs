@@ -41,7 +41,6 @@ namespace Qualaren.Ambiente.SistriModule
         public string SISTRI_IDSIS_SEDE;
         public string SISTRI_DB_PATH;
 
-        private PluginBase plugin;
         private Settings settings;
         private string sistriDbPassword;
 
@@ -54,7 +53,6 @@ namespace Qualaren.Ambiente.SistriModule
         {
             try
             {
-                this.plugin = plugin;
                 this.sistriDbPassword = sistriDbPassword;
                 ambienteDbHelper = new dbHelper(ambienteDbPath, ambienteDbPassword);
                 Verifica(ambienteDbHelper);
