@@ -103,11 +103,9 @@ namespace Qualaren.Ambiente.SistriModule
         {
             if (sistriDbPath != SISTRI_DB_PATH)
             {
-                var db = new dbHelper(sistriDbPath, sistriDbPassword);
-                Verifica(db);
+                ApriSistriDb(sistriDbPath);
                 settings.AmbienteDeleteSetting(Settings.SISTRI_DB_PATH_KeyName);
                 settings.AmbienteSaveSetting(Settings.SISTRI_DB_PATH_KeyName, sistriDbPath);
-                sistriDbHelper = db;
             }
             string[,] values =
             {

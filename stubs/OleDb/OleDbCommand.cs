@@ -4,7 +4,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbCommand : IDisposable
+    public sealed class OleDbCommand
     {
         public OleDbCommand() : this(null, null)
         {
@@ -52,10 +52,6 @@ namespace System.Data.OleDb
         {
             using (SqliteCommand cmd = CreateInner())
                 return cmd.ExecuteNonQuery();
-        }
-
-        public void Dispose()
-        {
         }
     }
 

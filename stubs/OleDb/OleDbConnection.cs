@@ -7,7 +7,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbConnection : IDisposable
+    public sealed class OleDbConnection
     {
         private readonly string dataSource;
 
@@ -37,11 +37,6 @@ namespace System.Data.OleDb
         {
             if (Inner != null)
                 Inner.Close();
-        }
-
-        public void Dispose()
-        {
-            Close();
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in of the Jet/Access OLE DB provider (System.Data.OleDb), not the real engine: parameters
-// keep their name and type for the caller; SQLite binds them by position.
+// keep their name for the caller; SQLite binds them by position, whatever their type.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -15,15 +15,12 @@ namespace System.Data.OleDb
 
     public sealed class OleDbParameter
     {
-        public OleDbParameter(string parameterName, OleDbType oleDbType)
+        public OleDbParameter(string parameterName)
         {
             ParameterName = parameterName;
-            OleDbType = oleDbType;
         }
 
         public string ParameterName { get; set; }
-
-        public OleDbType OleDbType { get; set; }
 
         public object Value { get; set; }
     }
@@ -44,7 +41,7 @@ namespace System.Data.OleDb
 
         public OleDbParameter Add(string parameterName, OleDbType oleDbType)
         {
-            var parameter = new OleDbParameter(parameterName, oleDbType);
+            var parameter = new OleDbParameter(parameterName);
             items.Add(parameter);
             return parameter;
         }

@@ -251,7 +251,7 @@ namespace SistriService
         {
             Utente(request.identity);
             List<IdSISeVersione> ids = Registrazioni(request.idSISRegistroCrono, request.filtroRegistrazioni).Select(r => new IdSISeVersione { idSIS = r.idSIS, versione = r.versione }).ToList();
-            return new RecuperaElencoIdRegistrazioniResponse(new ElencoIdRegistrazioni { idRegistrazioni = Pagina(ids, request.startItemPosition), itemsIndividuati = Long(ids.Count), itemsRitornati = Long(Pagina(ids, request.startItemPosition).Length) });
+            return new RecuperaElencoIdRegistrazioniResponse(new ElencoIdRegistrazioni { idRegistrazioni = Pagina(ids, request.startItemPosition), itemsIndividuati = Long(ids.Count) });
         }
 
         public GetRegistrazioneCronoResponse GetRegistrazioneCrono(GetRegistrazioneCronoRequest request)

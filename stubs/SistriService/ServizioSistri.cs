@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
-using System.Text;
 using Qualaren.Sistri.Core.SIS;
 
 namespace SistriService
