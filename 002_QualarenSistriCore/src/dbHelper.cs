@@ -49,13 +49,13 @@ namespace Qualaren.Sistri.Core
 
             cn.Open();
 
-            dr = cmd.ExecuteReader();
+            dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
 
             return dr;
         }
 
         /// <summary>
-        /// The connection opened here is not closed by this method.
+        /// The connection opened here is closed before the value is returned.
         /// </summary>
         public object ExecuteScalar(string cmdText)
         {
@@ -64,7 +64,14 @@ namespace Qualaren.Sistri.Core
 
             cn.Open();
 
-            return cmd.ExecuteScalar();
+            try
+            {
+                return cmd.ExecuteScalar();
+            }
+            finally
+            {
+                cn.Close();
+            }
         }
 
         /// <summary>
@@ -79,7 +86,7 @@ namespace Qualaren.Sistri.Core
 
         /// <summary>
         /// Fill runs on a connection that is already open, so the adapter leaves it open
-        /// afterwards.
+        /// afterwards and it is closed here.
         /// </summary>
         public DataTable ExecuteDataTable(OleDbCommand cmd)
         {
@@ -91,9 +98,16 @@ namespace Qualaren.Sistri.Core
 
             cn.Open();
 
-            OleDbDataAdapter da = new OleDbDataAdapter(cmd);
+            try
+            {
+                OleDbDataAdapter da = new OleDbDataAdapter(cmd);
 
-            da.Fill(dt);
+                da.Fill(dt);
+            }
+            finally
+            {
+                cn.Close();
+            }
 
             return dt;
         }
@@ -151,13 +165,14 @@ namespace Qualaren.Sistri.Core
         }
 
         /// <summary>
-        /// Only checks whether the query returned rows. The reader, and with it the connection,
-        /// stays open.
+        /// Only checks whether the query returned rows. Closing the reader closes the connection.
         /// </summary>
         public bool Exists(string cmdText)
         {
             OleDbDataReader dr = Execute(cmdText);
-            return dr.HasRows;
+            bool exists = dr.HasRows;
+            dr.Close();
+            return exists;
         }
 
         /// <summary>

@@ -37,9 +37,9 @@ namespace System.Data.OleDb
             return cmd;
         }
 
-        public OleDbDataReader ExecuteReader()
+        public OleDbDataReader ExecuteReader(CommandBehavior behavior)
         {
-            return new OleDbDataReader(CreateInner().ExecuteReader());
+            return new OleDbDataReader(CreateInner().ExecuteReader(behavior));
         }
 
         public object ExecuteScalar()

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Qualaren.Sistri.Core;
@@ -61,6 +62,12 @@ namespace Qualaren.Ambiente.SistriModule.Tests
                 Assert.False(db.RecordExists("AZIENDE", "CODICE_FISCALE = '00000000000'"));
                 Assert.Equal(0, db.ExecuteNonQuery("DROP TABLE [Inesistente]", false));
                 Assert.ThrowsAny<Exception>(() => db.ExecuteNonQuery("DROP TABLE [Inesistente]"));
+
+                // The last connection to close removes the write-ahead log: one left open keeps it.
+                db.Execute("SELECT * FROM AZIENDE").Close();
+                Assert.True(db.Exists("SELECT * FROM AZIENDE"));
+                Assert.Equal(2, db.ExecuteDataTable("SELECT * FROM AZIENDE").Rows.Count);
+                Assert.False(File.Exists(ambiente.AmbienteDb + "-wal"));
             }
         }
     }

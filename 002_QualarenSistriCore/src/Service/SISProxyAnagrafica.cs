@@ -240,18 +240,16 @@ namespace Qualaren.Sistri.Core.Service
             SIS_WSDLClient cliente = SISProxy.getSISClientWithCert(sistriIdentityCert);
             try
             {
-                // A null reply throws here only to be swallowed by the catch below.
+                // A null reply throws here and is parsed by the catch below, like any failure.
                 Token[] risposta = cliente.GetTokens(sistriUserID, null, idSIS);
                 if (risposta != null)
                     return risposta;
                 else
                     throw new Exception("Nessun Token recuperato");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Unlike every other method here, any failure (including a null reply) yields null
-                // instead of a parsed exception, so callers must check for null rather than catch.
-                return null;
+                throw SISUtility.ParseSISServiceException(ex);
             }
         }        
         #endregion                

@@ -207,8 +207,8 @@ namespace Qualaren.Sistri.Core.Service
         }
 
         /// <summary>
-        /// Unlike the other wrappers, any failure, a null reply included, returns null instead of
-        /// throwing, so callers must check for null and get no error detail.
+        /// Like the other wrappers, any failure, a null reply included, is rethrown through
+        /// ParseSISServiceException.
         /// </summary>
         public static RegistroCronologico[] GetRegistroCronologico(string sistriIdentityCert, string sistriUserID, string idSisSede)
         {
@@ -224,9 +224,9 @@ namespace Qualaren.Sistri.Core.Service
                 }
                 return registri;
             }
-            catch (Exception)
+            catch (Exception e)
             {
-                return null;
+                throw SISUtility.ParseSISServiceException(e);
             }
         }
     }
