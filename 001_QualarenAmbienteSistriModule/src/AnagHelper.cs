@@ -63,6 +63,7 @@ namespace Qualaren.Ambiente.SistriModule
                             link.Parameters.Add("IDSis", OleDbType.VarChar).Value = sede["IDSis"];
                             engine.sistriDbHelper.ExecuteNonQuery(link);
                             abbinate.Add(riferimento);
+                            break;
                         }
                     }
                 }

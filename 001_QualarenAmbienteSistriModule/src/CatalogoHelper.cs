@@ -322,7 +322,7 @@ namespace Qualaren.Ambiente.SistriModule
 
         /// <summary>
         /// Only the first two selected columns are mapped, so extra columns are read but ignored;
-        /// single-column catalogs like STATI_UTENTE_IDM have no second column for reader[1].
+        /// single-column catalogs like STATI_UTENTE_IDM use their only column as the description too.
         /// </summary>
         public static Catalogo[] GetCatalog(Catalogs catalog)
         {
@@ -435,14 +435,20 @@ namespace Qualaren.Ambiente.SistriModule
             }
 
             IDataReader reader = Engine.Instance.sistriDbHelper.Execute(query);
-            while (reader.Read())
+            try
             {
-                cat = new Catalogo();
-                cat.idCatalogo = reader[0].ToString();
-                cat.description = reader[1].ToString();
-                list.Add(cat);
+                while (reader.Read())
+                {
+                    cat = new Catalogo();
+                    cat.idCatalogo = reader[0].ToString();
+                    cat.description = reader[reader.FieldCount > 1 ? 1 : 0].ToString();
+                    list.Add(cat);
+                }
             }
-            reader.Close();
+            finally
+            {
+                reader.Close();
+            }
 
             return list.ToArray();
         }

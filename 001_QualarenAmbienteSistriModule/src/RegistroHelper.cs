@@ -38,6 +38,7 @@ namespace Qualaren.Ambiente.SistriModule
                 // database output format and the machine locale have to agree.
                 date = DateTime.Parse(rdr["DATA_MOVIMENTO"].ToString());
             }
+            rdr.Close();
 
             // The window covers the 24 hours before the movement date. If the movement is not
             // found, it falls back to the day before now.
@@ -160,12 +161,11 @@ namespace Qualaren.Ambiente.SistriModule
                 while (iCall <= nCall)
                 {
                     // The first page was already fetched by the count call above, so it is reused
-                    // rather than requested again. Later pages set the offset to (iCall - 1) * 20,
-                    // so call 2 starts at 20 and call 3 at 40, while the first request used an
-                    // offset of 1.
+                    // rather than requested again. Later pages set the offset to (iCall - 1) * 20 + 1,
+                    // so call 2 starts at 21 and call 3 at 41, after the first request's offset of 1.
                     if (iCall > 1)
                     {
-                        generalParam.@long = (iCall - 1) * itemsForCall;
+                        generalParam.@long = (iCall - 1) * itemsForCall + 1;
                         
                         eList = SISProxyRegistrazioniCrono.GetElencoRegistrazioniCrono(
                              Engine.Instance.SISTRI_IDENTITY_NAME,
@@ -303,6 +303,7 @@ namespace Qualaren.Ambiente.SistriModule
                 // is still open. The choice is taken from SelectedEntry after the selector
                 // returns.
                 var frm = new Forms.CatalogSelector();
+                frm.SelectedEntry = new Catalogo();
                 frm.SelectFromCatalog(CatalogoHelper.Catalogs.CAUSALI_REG);
                 ret.causaleCreazione = frm.SelectedEntry;
                 frm.Close();
@@ -315,10 +316,10 @@ namespace Qualaren.Ambiente.SistriModule
 
 
                 // The stored weight is multiplied by 1,000,000 before it goes into the long field.
-                // Example: 3 becomes 3,000,000. The cast to Int64 requires the column to hold a
-                // 64-bit integer; any other stored type makes the unboxing throw.
-                ret.quantita.@long = (Int64)rdr["PESO_VERIFICA_DESTINO"] * 1000000;
+                // Example: 3 becomes 3,000,000. Any numeric column type is converted to Int64.
+                ret.quantita = new LongNumber { @long = Convert.ToInt64(rdr["PESO_VERIFICA_DESTINO"]) * 1000000 };
             }
+            rdr.Close();
             return ret;
         }
 
@@ -354,7 +355,7 @@ namespace Qualaren.Ambiente.SistriModule
         {
             RegistrazioneCrono regCrono = new RegistrazioneCrono();
             
-            var sql = "SELECT " +
+            var sql = "SELECT RIGHE_MOVIMENTI.PESO_VERIFICA_DESTINO, TESTATA_MOVIMENTI.TIPO_MOVIMENTO " +
                       "  FROM TESTATA_MOVIMENTI " +
                          " INNER JOIN RIGHE_MOVIMENTI " +
                              " ON TESTATA_MOVIMENTI.NUMERO_MOVIMENTO = RIGHE_MOVIMENTI.NUMERO_MOVIMENTO " +
@@ -370,8 +371,8 @@ namespace Qualaren.Ambiente.SistriModule
             if (rdr.Read())
             {
                 // The weight gets the same 1,000,000 scaling used in GetRegCronoBase, so both
-                // quantities share one unit. The cast likewise requires the column to hold a long.
-                regCrono.pesoVerificatoADestino.@long = (long)rdr["PESO_VERIFICA_DESTINO"] * 1000000;
+                // quantities share one unit.
+                regCrono.pesoVerificatoADestino = new LongNumber { @long = Convert.ToInt64(rdr["PESO_VERIFICA_DESTINO"]) * 1000000 };
 
                 int tipoMovimento = (int) rdr["TIPO_MOVIMENTO"];
                 //1 = registrazione forzatamente C gli altri gia' impostatti
@@ -391,6 +392,7 @@ namespace Qualaren.Ambiente.SistriModule
                 // reason selector dialog. The record built here is not returned or stored.
                 regCrono.registrazioneCrono_base = GetRegCronoBase(filter);
             }
+            rdr.Close();
         }
 
         public static DataTable GetRegistroCronologicoFromDB(string idSisSede)

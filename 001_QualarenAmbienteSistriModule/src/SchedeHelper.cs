@@ -44,6 +44,7 @@ namespace Qualaren.Ambiente.SistriModule
                 // the machine's locale. Otherwise this throws.
                 dataMovimento = DateTime.Parse(reader["DATA_MOVIMENTO"].ToString());
             }
+            reader.Close();
 
             // The start is one day before the movement date, so forms stamped up to 24 hours
             // earlier also fall inside the window.

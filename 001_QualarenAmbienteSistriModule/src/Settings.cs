@@ -28,15 +28,17 @@ namespace Qualaren.Ambiente.SistriModule
             openFileDialog.Filter = "sistri|*.sistri|access|*.mdb";
             openFileDialog.CheckFileExists = true;
             openFileDialog.DefaultExt = "*.sistri";
-            // This is the assembly file path, not its folder.
-            openFileDialog.InitialDirectory = Assembly.GetExecutingAssembly().Location;
+            // The folder of the assembly file.
+            openFileDialog.InitialDirectory = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             openFileDialog.Multiselect = false;
             openFileDialog.Title = "Seleziona il database SISTRI";
 
             DialogResult dialogResult = openFileDialog.ShowDialog();
+            string fileName = openFileDialog.FileName;
+            openFileDialog.Dispose();
 
             if (dialogResult == DialogResult.OK)
-                return openFileDialog.FileName;
+                return fileName;
 
             // An empty string signals that the dialog was cancelled.
             return String.Empty;

@@ -852,6 +852,7 @@ namespace Qualaren.Ambiente.SistriModule
 					}
 					else
 					{
+						filtroUI.Dispose();
 						return;
 					}
 					filtroUI.Dispose();
@@ -876,8 +877,10 @@ namespace Qualaren.Ambiente.SistriModule
 
 		private void cmdLinkUL_Click(object sender, EventArgs e)
 		{
-			// Needs a selected company row, since SelectedRows[0] throws when nothing is selected.
-			// The row must carry the IDSis and IDAmbiente columns.
+			// With no selected company row, or one not yet written into the host's companies, the
+			// click does nothing. The row must carry the IDSis and IDAmbiente columns.
+			if (dgvAziende.SelectedRows.Count == 0 || dgvAziende.SelectedRows[0].Cells["IDAmbiente"].Value.ToString().Length == 0)
+				return;
 			var ulf = new ULMapping(pluginInstance,
 			                        dgvAziende.SelectedRows[0].Cells["IDSis"].Value.ToString(),
 			                        dgvAziende.SelectedRows[0].Cells["IDAmbiente"].Value.ToString());
@@ -970,8 +973,10 @@ namespace Qualaren.Ambiente.SistriModule
 
 		private void dgvAziende_DoubleClick(object sender, EventArgs e)
 		{
-			// Each double-click handler needs a selected row. The detail form opens only when
-			// LoadData accepts the row, and it is disposed either way.
+			// Each double-click handler does nothing without a selected row. The detail form opens
+			// only when LoadData accepts the row, and it is disposed either way.
+			if (dgvAziende.SelectedRows.Count == 0)
+				return;
 			var selRow = dgvAziende.SelectedRows[0].Index;
 			var detailUI = new AnagForm();
 			if (detailUI.LoadData(dgvAziende.Rows[selRow]))
@@ -983,6 +988,8 @@ namespace Qualaren.Ambiente.SistriModule
 
 		private void dgvUnitaLocali_DoubleClick(object sender, EventArgs e)
 		{
+			if (dgvUnitaLocali.SelectedRows.Count == 0)
+				return;
 			var selRow = dgvUnitaLocali.SelectedRows[0].Index;
 			var detailUI = new AnagSedeForm();
 			if (detailUI.LoadData(dgvUnitaLocali.Rows[selRow]))
@@ -994,6 +1001,8 @@ namespace Qualaren.Ambiente.SistriModule
 
 		private void dgvSchede_DoubleClick(object sender, EventArgs e)
 		{
+			if (dgvSchede.SelectedRows.Count == 0)
+				return;
 			var selRow = dgvSchede.SelectedRows[0].Index;
 			var detailUI = new SchedaForm();
 			if (detailUI.LoadData(dgvSchede.Rows[selRow]))
@@ -1005,6 +1014,8 @@ namespace Qualaren.Ambiente.SistriModule
 
 		private void dgvMovimentazioni_DoubleClick(object sender, EventArgs e)
 		{
+			if (dgvMovimentazioni.SelectedRows.Count == 0)
+				return;
 			var selRow = dgvMovimentazioni.SelectedRows[0].Index;
 			var detailUI = new MovimentazioneForm();
 			if (detailUI.LoadData(dgvMovimentazioni.Rows[selRow]))

@@ -326,9 +326,8 @@ namespace Qualaren.Ambiente.SistriModule
 
 			//per ogni sede SISTRI
 			for (int i = 0; i < this.dgvSediSistri.RowCount; i++) {
-				// The inner loop visits every local site for each SISTRI site. One SISTRI site can
-				// therefore collect several pairs, one for each matching local site not yet
-				// paired.
+				// The inner loop visits the local sites for each SISTRI site and stops at the
+				// first matching one not yet paired, so a SISTRI site gets at most one pair.
 				for (int k = 0; k < this.dgvULAmbiente.RowCount; k++) {
 					//se la UL passo il controllo sull'abbinamento automatico e sul codice isat
 					if (string.Compare(this.dgvSediSistri.Rows[i].Cells["CodiceIstatLocalita"].Value.ToString(), this.dgvULAmbiente.Rows[k].Cells["ISTAT_COMUNE"].Value.ToString(), true, System.Globalization.CultureInfo.InvariantCulture) == 0 
@@ -341,6 +340,7 @@ namespace Qualaren.Ambiente.SistriModule
 							this.dgvSediSistri.Rows[i].Cells["IDSis"].Value.ToString(),
 							this.dgvSediSistri.Rows[i].Cells["RagioneSocialeDichiarata"].Value.ToString()
 						});
+						break;
 					}
 				}
 			}

@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Qualaren.Ambiente.SistriModule.Tests
@@ -65,10 +68,50 @@ namespace Qualaren.Ambiente.SistriModule.Tests
             {
                 Engine.Instance.GetAllAziendeSISTRI(null);
                 Engine.Instance.SyncAziendeList(new List<string> { "09876543210" });
+                Ambiente.Esegui(ambiente.AmbienteDb, "INSERT INTO UNITA_LOCALI (AZIENDA, NOME_INSEDIAMENTO, TIPO_ATTIVITA, ISTAT_COMUNE) VALUES (1, 'Rossi - secondo deposito', 1, '015146');");
 
                 AnagHelper.BatchAutoLinkUL();
 
                 Assert.Equal("SED-101|1\nSED-102|2\nSED-201|", Ambiente.Esegui(ambiente.SistriDb, "SELECT IDSis, IDAmbiente FROM UnitaLocali ORDER BY IDSis;"));
+            }
+        }
+
+        [Fact]
+        public void ULMapping_AutomaticPairsEachSistriSiteOnce()
+        {
+            using (var ambiente = new Ambiente())
+            {
+                Engine.Instance.GetAllAziendeSISTRI(null);
+                Engine.Instance.SyncAziendeList(new List<string> { "09876543210" });
+                Ambiente.Esegui(ambiente.AmbienteDb, "INSERT INTO UNITA_LOCALI (AZIENDA, NOME_INSEDIAMENTO, TIPO_ATTIVITA, ISTAT_COMUNE) VALUES (1, 'Rossi - secondo deposito', 1, '015146');");
+
+                using (var mapping = new ULMapping(Engine.Instance, "AZI-100", "1"))
+                {
+                    mapping.Show();
+                    typeof(ULMapping).GetMethod("AutoLinkUnitaLocali", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(mapping, null);
+                    var abbinamenti = (DataGridView)mapping.Controls.Find("dgvAbbinamenti", true)[0];
+
+                    Assert.Equal(new[] { "1|SED-101", "2|SED-102" }, abbinamenti.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value).ToArray());
+                }
+            }
+        }
+
+        [Fact]
+        public void SistriManager_HandlersWithNoSelectedRowOrHostCompanyDoNothing()
+        {
+            using (var ambiente = new Ambiente())
+            using (var manager = new SistriManager(Engine.Instance))
+            {
+                MethodInfo linkUL = typeof(SistriManager).GetMethod("cmdLinkUL_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                linkUL.Invoke(manager, new object[] { null, EventArgs.Empty });
+                foreach (string handler in new[] { "dgvAziende_DoubleClick", "dgvUnitaLocali_DoubleClick", "dgvSchede_DoubleClick", "dgvMovimentazioni_DoubleClick" })
+                    typeof(SistriManager).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(manager, new object[] { null, EventArgs.Empty });
+
+                // A company not yet written into the host's companies has no host sites to pair.
+                Engine.Instance.GetAllAziendeSISTRI(null);
+                manager.Show();
+                ((DataGridView)manager.Controls.Find("dgvAziende", true)[0]).Rows[0].Selected = true;
+                linkUL.Invoke(manager, new object[] { null, EventArgs.Empty });
             }
         }
 

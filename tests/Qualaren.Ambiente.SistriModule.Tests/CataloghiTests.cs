@@ -1,5 +1,9 @@
 using System;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using Qualaren.Ambiente.SistriModule.Forms;
+using Qualaren.Sistri.Core.SIS;
 using Xunit;
 
 namespace Qualaren.Ambiente.SistriModule.Tests
@@ -67,6 +71,32 @@ namespace Qualaren.Ambiente.SistriModule.Tests
                 Assert.Equal("imballaggi in carta e cartone", CatalogoHelper.GetCatalogEntry(CatalogoHelper.Catalogs.CODICI_CER_III_LIVELLO, "150101").description);
                 Assert.Equal("Nocivo", CatalogoHelper.GetCatalogEntry(CatalogoHelper.Catalogs.CARATTERISTICHE_PERICOLO, "H5").description);
                 Assert.Equal(3, CatalogoHelper.GetCatalog(CatalogoHelper.Catalogs.CAUSALI_REG).Length);
+
+                Ambiente.Esegui(ambiente.SistriDb, "CREATE TABLE STATI_UTENTE_IDM (ID_STATO_UTENTE_IDM VARCHAR(20)); INSERT INTO STATI_UTENTE_IDM VALUES ('ATTIVO');");
+                Assert.Equal("ATTIVO", CatalogoHelper.GetCatalog(CatalogoHelper.Catalogs.STATI_UTENTE_IDM).Single().idCatalogo);
+            }
+        }
+
+        [Fact]
+        public void CatalogSelector_OkTakesTheCurrentCellsRowAndIgnoresAnEmptyGrid()
+        {
+            using (var ambiente = new Ambiente())
+            using (var selector = new CatalogSelector { SelectedEntry = new Catalogo() })
+            {
+                CatalogoHelper.GetCataloghi();
+                MethodInfo loadData = typeof(CatalogSelector).GetMethod("LoadData", BindingFlags.NonPublic | BindingFlags.Instance);
+                MethodInfo ok = typeof(CatalogSelector).GetMethod("cmdOk_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                var grid = (DataGridView)selector.Controls.Find("dgvCatalogo", true)[0];
+                selector.Show();
+
+                loadData.Invoke(selector, new object[] { "SELECT ID_CAUSALE_REG, DESCRIZIONE FROM [CAUSALI_REG] WHERE 0" });
+                ok.Invoke(selector, new object[] { null, EventArgs.Empty });
+                Assert.Null(selector.SelectedEntry.idCatalogo);
+
+                loadData.Invoke(selector, new object[] { "SELECT ID_CAUSALE_REG, DESCRIZIONE FROM [CAUSALI_REG] ORDER BY ID_CAUSALE_REG" });
+                grid.CurrentCell = grid.Rows[1].Cells[1];
+                ok.Invoke(selector, new object[] { null, EventArgs.Empty });
+                Assert.Equal(grid.Rows[1].Cells[0].Value, selector.SelectedEntry.idCatalogo);
             }
         }
     }

@@ -1,5 +1,7 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
+using Qualaren.Sistri.Core.Service;
 using Qualaren.Ambiente.SistriModule.Forms;
 using Xunit;
 
@@ -72,7 +74,31 @@ namespace Qualaren.Ambiente.SistriModule.Tests
                     Assert.Equal("XA456YZ", form.Controls.Find("txtTrTargaRimorchio", true)[0].Text);
                     Assert.Equal("XA456YZ", form.Controls.Find("txtTcpTargaRimorchio", true)[0].Text);
                     Assert.Equal("STRADA", form.Controls.Find("txtTrTipoTrasporto", true)[0].Text);
+
+                    MethodInfo getAsBool = typeof(SchedaForm).GetMethod("GetAsBool", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Assert.Equal(new object[] { true, false }, new object[] { getAsBool.Invoke(form, new object[] { 1 }), getAsBool.Invoke(form, new object[] { 0 }) });
                 }
+            }
+        }
+    
+        [Fact]
+        public void GetRegistrazioniByRegistroId_StoresEveryPageOnce()
+        {
+            using (var ambiente = new Ambiente())
+            {
+                const string U = SistriFixture.Utente;
+                var filtro = new Qualaren.Sistri.Core.SIS.FiltroRegistrazioni { dataEoraRegistrazioneInizio = DateTime.Now, dataEoraRegistrazioneInizioSpecified = true };
+                for (int i = 0; i < 21; i++)
+                    SISProxyRegistrazioniCrono.PutRegistrazioneCronoCarico(U, U, "REGCR-001", new Qualaren.Sistri.Core.SIS.RegistrazioneCrono_Base
+                    {
+                        quantita = new Qualaren.Sistri.Core.SIS.LongNumber { @long = i },
+                        posizioneRifiuto = new Qualaren.Sistri.Core.SIS.PosizioneRifiuto()
+                    }, Guid.NewGuid().ToString());
+
+                RegistroHelper.GetRegistrazioniByRegistroId("REGCR-001", filtro);
+
+                Assert.Equal("21|21", Ambiente.Esegui(ambiente.SistriDb, "SELECT count(*), count(DISTINCT IdSis) FROM RegistrazioniCrono_Summary;"));
+                Assert.Equal("21|21", Ambiente.Esegui(ambiente.SistriDb, "SELECT count(*), count(DISTINCT IdSis) FROM RegistrazioniCrono;"));
             }
         }
     }

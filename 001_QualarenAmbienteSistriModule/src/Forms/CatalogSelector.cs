@@ -118,9 +118,10 @@ namespace Qualaren.Ambiente.SistriModule.Forms
 
         private void cmdOk_Click(object sender, EventArgs e)
         {
-            // Only the first selected row is used, so at least one row must be selected when OK is
-            // clicked.
-            DataGridViewRow selectedRow = dgvCatalogo.SelectedRows[0];
+            // The row of the current cell is used; with an empty grid OK does nothing.
+            DataGridViewRow selectedRow = dgvCatalogo.CurrentRow;
+            if (selectedRow == null)
+                return;
 
             // Cell 0 becomes the code and cell 1 the description, so the query must list those
             // columns first and in this order.

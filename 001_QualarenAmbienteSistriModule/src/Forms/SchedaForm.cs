@@ -2606,7 +2606,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
 
         /// <summary>
         /// Turns a cell value into a check box state. A boxed bool is returned unchanged, an int
-        /// equal to 0 gives true, and null, DBNull and every other value give false.
+        /// other than 0 gives true, and null, DBNull and every other value give false.
         /// </summary>
         private bool GetAsBool(object value)
         {
@@ -2614,7 +2614,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
             // unboxing cast.
             if (value is bool)
                 return (bool)value;
-            if (value is int && (int)value == 0)
+            if (value is int && (int)value != 0)
                 return true;
 
             // Any value not matched above, including null and DBNull, falls through to an
