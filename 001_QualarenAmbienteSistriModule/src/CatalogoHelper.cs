@@ -162,7 +162,7 @@ namespace Qualaren.Ambiente.SistriModule
                         string columnName = column["nome"].InnerText;
                         string columnValue = column["valore"].InnerText;
 
-                        columnsName.AppendFormat("{0},", QuoteName(columnName.Replace("'", "''")));
+                        columnsName.AppendFormat("{0},", QuoteName(columnName));
                         // Every value is written as a quoted string regardless of the declared
                         // column type, with single quotes doubled.
                         columnsValue.AppendFormat("'{0}',", columnValue.Replace("'", "''"));

@@ -204,10 +204,9 @@ namespace Qualaren.Ambiente.SistriModule
                 cmd.Parameters.Add("dataMov", OleDbType.Date).Value = ValidateValue(movimentazione.dataMovimentazione, typeof(DateTime));
                 cmd.Parameters.Add("dataOraFineMov", OleDbType.Date).Value = ValidateValue(movimentazione.dataOraFineMovimentazione, typeof(DateTime));
                 cmd.Parameters.Add("dataOraFineMovSpec", OleDbType.Boolean).Value = ValidateValue(movimentazione.dataOraFineMovimentazioneSpecified, typeof(bool));
-                // With no associated movement, the column gets the string form of DBNull, not a
-                // database NULL.
-                cmd.Parameters.Add("movAssoc_IdSistri", OleDbType.VarChar).Value = movimentazione.identificativoMovimentazioneAssociata == null ? DBNull.Value.ToString() : movimentazione.identificativoMovimentazioneAssociata.movimentazione_idSISTRI;
-                cmd.Parameters.Add("movAssoc_NumeroSerie", OleDbType.VarChar).Value = movimentazione.identificativoMovimentazioneAssociata == null ? DBNull.Value.ToString() : movimentazione.identificativoMovimentazioneAssociata.movimentazione_NumeroSerie;
+                // With no associated movement, the columns get a database NULL.
+                cmd.Parameters.Add("movAssoc_IdSistri", OleDbType.VarChar).Value = movimentazione.identificativoMovimentazioneAssociata == null ? (object)DBNull.Value : movimentazione.identificativoMovimentazioneAssociata.movimentazione_idSISTRI;
+                cmd.Parameters.Add("movAssoc_NumeroSerie", OleDbType.VarChar).Value = movimentazione.identificativoMovimentazioneAssociata == null ? (object)DBNull.Value : movimentazione.identificativoMovimentazioneAssociata.movimentazione_NumeroSerie;
 
                 cmd.CommandText = commandText;
                 Engine.Instance.sistriDbHelper.ExecuteNonQuery(cmd);
