@@ -14,7 +14,7 @@ fi
 
 mkdir -p "$DATA"
 if [ ! -f "$DATA/locale.sistri" ]; then
-    cat 001_QualarenAmbienteSistriModule/sql/sistri.sql stubs/Host/sistri-settings.sql | sqlite3 "$DATA/locale.sistri" || exit 1
+    cat Qualaren.Ambiente.SistriModule/sql/sistri.sql stubs/Host/sistri-settings.sql | sqlite3 "$DATA/locale.sistri" || exit 1
 fi
 if [ ! -f "$DATA/ambiente.db" ]; then
     sqlite3 "$DATA/ambiente.db" < stubs/Host/ambiente.sql || exit 1
