@@ -943,8 +943,8 @@ namespace Qualaren.Ambiente.SistriModule
 
 		private void cmdNewReg_Click(object sender, EventArgs e)
 		{
-			var newFrom = new RegistriCronoUI();
-			newFrom.Show();
+			var newForm = new RegistriCronoUI();
+			newForm.Show();
 		}
 
 		private void cmdAutoLinkUL_Click(object sender, EventArgs e)

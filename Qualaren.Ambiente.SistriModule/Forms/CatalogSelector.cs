@@ -30,13 +30,13 @@ namespace Qualaren.Ambiente.SistriModule.Forms
         public void SelectFromCatalog(CatalogoHelper.Catalogs catalog)
         {
             // Only CAUSALI_REG assigns a query; every other case leaves this text empty.
-            string catalogTable = string.Empty;
+            string query = string.Empty;
 
             switch ( catalog )
             {
                 case CatalogoHelper.Catalogs.CAUSALI_REG :
                     // TIPO is shown in the grid but never copied into the entry.
-                    catalogTable = "SELECT ID_CAUSALE_REG, DESCRIZIONE, TIPO FROM [CAUSALI_REG] ";
+                    query = "SELECT ID_CAUSALE_REG, DESCRIZIONE, TIPO FROM [CAUSALI_REG] ";
                     break;
                 case CatalogoHelper.Catalogs.CODICI_CER_III_LIVELLO :
                     break;
@@ -104,7 +104,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
                     break;
             }
 
-            LoadData(catalogTable);
+            LoadData(query);
 
             // ShowDialog blocks until the form hides, so the grid is filled beforehand.
             ShowDialog();

@@ -62,7 +62,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
         /// The name has the Tcp prefix, but the control lives on the Destinatario tab and holds the
         /// recipient site ID.
         /// </summary>
-        private TextBox txtTcpIdSisSedeDestinatario;
+        private TextBox txtDeIdSisSedeDestinatario;
         private Label label30;
         private CheckBox chkDeIncenerimento;
         private CheckBox chkDeAttesaVerificaAnalitica;
@@ -116,7 +116,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
         private CheckBox chkPrPrescrizioniParticolari;
         private CheckBox chkPrPesoDestino;
         private CheckBox chkPrArt231_152_2006;
-        private CheckBox chkPrDlgs2009_2003;
+        private CheckBox chkPrDlgs209_2003;
         private CheckBox chkPrMicroraccolta;
         private TextBox txtPrDescrizioneRifiuto;
         private Label label29;
@@ -355,7 +355,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
             chkPrPrescrizioniParticolari = new CheckBox();
             chkPrPesoDestino = new CheckBox();
             chkPrArt231_152_2006 = new CheckBox();
-            chkPrDlgs2009_2003 = new CheckBox();
+            chkPrDlgs209_2003 = new CheckBox();
             chkPrMicroraccolta = new CheckBox();
             txtPrDescrizioneRifiuto = new TextBox();
             label29 = new Label();
@@ -466,7 +466,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
             txtTcpAltroTipoImballaggio = new TextBox();
             label68 = new Label();
             tabDestinatario = new TabPage();
-            txtTcpIdSisSedeDestinatario = new TextBox();
+            txtDeIdSisSedeDestinatario = new TextBox();
             label30 = new Label();
             chkDeIncenerimento = new CheckBox();
             chkDeAttesaVerificaAnalitica = new CheckBox();
@@ -893,7 +893,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
             tabProduttore.Controls.Add(chkPrPrescrizioniParticolari);
             tabProduttore.Controls.Add(chkPrPesoDestino);
             tabProduttore.Controls.Add(chkPrArt231_152_2006);
-            tabProduttore.Controls.Add(chkPrDlgs2009_2003);
+            tabProduttore.Controls.Add(chkPrDlgs209_2003);
             tabProduttore.Controls.Add(chkPrMicroraccolta);
             tabProduttore.Controls.Add(txtPrDescrizioneRifiuto);
             tabProduttore.Controls.Add(label29);
@@ -1288,15 +1288,15 @@ namespace Qualaren.Ambiente.SistriModule.Forms
             chkPrArt231_152_2006.Text = "Dlgs Art 231,152 /2006";
             chkPrArt231_152_2006.UseVisualStyleBackColor = true;
             // 
-            // chkPrDlgs2009_2003
+            // chkPrDlgs209_2003
             // 
-            chkPrDlgs2009_2003.AutoSize = true;
-            chkPrDlgs2009_2003.Location = new Point(457, 43);
-            chkPrDlgs2009_2003.Name = "chkPrDlgs2009_2003";
-            chkPrDlgs2009_2003.Size = new Size(97, 17);
-            chkPrDlgs2009_2003.TabIndex = 29;
-            chkPrDlgs2009_2003.Text = "Dlgs 209/2003";
-            chkPrDlgs2009_2003.UseVisualStyleBackColor = true;
+            chkPrDlgs209_2003.AutoSize = true;
+            chkPrDlgs209_2003.Location = new Point(457, 43);
+            chkPrDlgs209_2003.Name = "chkPrDlgs209_2003";
+            chkPrDlgs209_2003.Size = new Size(97, 17);
+            chkPrDlgs209_2003.TabIndex = 29;
+            chkPrDlgs209_2003.Text = "Dlgs 209/2003";
+            chkPrDlgs209_2003.UseVisualStyleBackColor = true;
             // 
             // chkPrMicroraccolta
             // 
@@ -2287,7 +2287,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
             // 
             // tabDestinatario
             // 
-            tabDestinatario.Controls.Add(txtTcpIdSisSedeDestinatario);
+            tabDestinatario.Controls.Add(txtDeIdSisSedeDestinatario);
             tabDestinatario.Controls.Add(label30);
             tabDestinatario.Controls.Add(chkDeIncenerimento);
             tabDestinatario.Controls.Add(chkDeAttesaVerificaAnalitica);
@@ -2307,12 +2307,12 @@ namespace Qualaren.Ambiente.SistriModule.Forms
             tabDestinatario.Text = "Destinatario";
             tabDestinatario.UseVisualStyleBackColor = true;
             // 
-            // txtTcpIdSisSedeDestinatario
+            // txtDeIdSisSedeDestinatario
             // 
-            txtTcpIdSisSedeDestinatario.Location = new Point(14, 30);
-            txtTcpIdSisSedeDestinatario.Name = "txtTcpIdSisSedeDestinatario";
-            txtTcpIdSisSedeDestinatario.Size = new Size(120, 20);
-            txtTcpIdSisSedeDestinatario.TabIndex = 0;
+            txtDeIdSisSedeDestinatario.Location = new Point(14, 30);
+            txtDeIdSisSedeDestinatario.Name = "txtDeIdSisSedeDestinatario";
+            txtDeIdSisSedeDestinatario.Size = new Size(120, 20);
+            txtDeIdSisSedeDestinatario.TabIndex = 0;
             // 
             // label30
             // 
@@ -2499,7 +2499,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
             txtContattoTelefono.Text = selectedRow.Cells["TelefonoPersonaDaContattare"].Value.ToString();
 
             // Load Destinatario
-            txtTcpIdSisSedeDestinatario.Text = selectedRow.Cells["IDSisSedeDestinatario"].Value.ToString();
+            txtDeIdSisSedeDestinatario.Text = selectedRow.Cells["IDSisSedeDestinatario"].Value.ToString();
             // The Destinatario tab takes its site ID from the column above and the rest from the
             // "dest" prefixed columns.
             txtDeNumIscrAlboGestoriAmbientali.Text = selectedRow.Cells["destNumeroIscrizioneAlboGestoriAmbientali"].Value.ToString();
@@ -2541,7 +2541,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
             // Every flag goes through GetAsBool, never through a direct cast, so a DBNull or
             // missing value shows as unchecked instead of throwing.
             chkPrPesoDestino.Checked = GetAsBool(selectedRow.Cells["prodFlagPesoADestino"].Value);
-            chkPrDlgs2009_2003.Checked = GetAsBool(selectedRow.Cells["prodFlagDlgs209_2003"].Value);
+            chkPrDlgs209_2003.Checked = GetAsBool(selectedRow.Cells["prodFlagDlgs209_2003"].Value);
             chkPrArt231_152_2006.Checked = GetAsBool(selectedRow.Cells["prodFlagDlgsArt231_152_2006"].Value);
             chkPrPrescrizioniParticolari.Checked = GetAsBool(selectedRow.Cells["prodFlagPrescrizioniParticolari"].Value);
             chkPrTrasportoADR.Checked = GetAsBool(selectedRow.Cells["prodFlagTrasportoADR"].Value);

@@ -26,7 +26,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
 		private Label label4;
 		private Label label5;
 		private ComboBox cmbCausaleCreazione;
-		private ComboBox cmbCausalAnnullamento;
+		private ComboBox cmbCausaleAnnullamento;
 
 		public SchedaUI()
 		{
@@ -61,7 +61,7 @@ namespace Qualaren.Ambiente.SistriModule.Forms
 			label4 = new Label();
 			label5 = new Label();
 			cmbCausaleCreazione = new ComboBox();
-			cmbCausalAnnullamento = new ComboBox();
+			cmbCausaleAnnullamento = new ComboBox();
 			((System.ComponentModel.ISupportInitialize)dgvScheda).BeginInit();
 			SuspendLayout();
 			// 
@@ -183,20 +183,20 @@ namespace Qualaren.Ambiente.SistriModule.Forms
 			cmbCausaleCreazione.Size = new System.Drawing.Size(409, 21);
 			cmbCausaleCreazione.TabIndex = 13;
 			// 
-			// cmbCausalAnnullamento
+			// cmbCausaleAnnullamento
 			// 
-			cmbCausalAnnullamento.FormattingEnabled = true;
-			cmbCausalAnnullamento.Location = new System.Drawing.Point(15, 302);
-			cmbCausalAnnullamento.Name = "cmbCausalAnnullamento";
-			cmbCausalAnnullamento.Size = new System.Drawing.Size(409, 21);
-			cmbCausalAnnullamento.TabIndex = 14;
+			cmbCausaleAnnullamento.FormattingEnabled = true;
+			cmbCausaleAnnullamento.Location = new System.Drawing.Point(15, 302);
+			cmbCausaleAnnullamento.Name = "cmbCausaleAnnullamento";
+			cmbCausaleAnnullamento.Size = new System.Drawing.Size(409, 21);
+			cmbCausaleAnnullamento.TabIndex = 14;
 			// 
 			// SchedaUI
 			// 
 			AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			AutoScaleMode = AutoScaleMode.Font;
 			ClientSize = new System.Drawing.Size(669, 462);
-			Controls.Add(cmbCausalAnnullamento);
+			Controls.Add(cmbCausaleAnnullamento);
 			Controls.Add(cmbCausaleCreazione);
 			Controls.Add(label5);
 			Controls.Add(label4);

@@ -28,16 +28,16 @@ namespace Qualaren.Sistri.Core.OpenSSL
             #region Build batch file
 
             // Cancello il file temporaneo se esistente
-            string fileToDelete = Path.Combine(tempDir, BATCH_FILE_NAME);
+            string batchFilePath = Path.Combine(tempDir, BATCH_FILE_NAME);
             // Any earlier script is removed first, so the new one never inherits lines from a
             // previous run.
-            if (File.Exists(fileToDelete))
+            if (File.Exists(batchFilePath))
             {
-                File.Delete(fileToDelete);
+                File.Delete(batchFilePath);
             }
 
             // Costruisco il file temporaneo
-            TextWriter tr = new StreamWriter(fileToDelete);
+            TextWriter tr = new StreamWriter(batchFilePath);
             tr.WriteLine("@ECHO OFF");
             tr.WriteLine("Set PATH=%PATH%;{0}\\OpenSSL", Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location));
             tr.WriteLine("Set PATH=%PATH%;{0}\\OpenSSL\\Bin", Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location));
@@ -53,7 +53,7 @@ namespace Qualaren.Sistri.Core.OpenSSL
             tr.Close();
             tr.Dispose();
             #endregion
-            return Path.Combine(tempDir, BATCH_FILE_NAME);
+            return batchFilePath;
         }
 
         #endregion
