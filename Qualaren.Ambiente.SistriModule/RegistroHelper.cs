@@ -125,8 +125,8 @@ namespace Qualaren.Ambiente.SistriModule
         {
             var sql = string.Empty;
 
-            LongNumber generalParam = new LongNumber();
-            generalParam.@long = 1;
+            LongNumber startItemPosition = new LongNumber();
+            startItemPosition.@long = 1;
 
             // Both local tables for this register are emptied before the download, so each run
             // replaces the stored entries instead of adding duplicates. If the service call below
@@ -142,7 +142,7 @@ namespace Qualaren.Ambiente.SistriModule
                 Engine.Instance.SISTRI_USER_ID,
                 idSisRegistroCrono,
                 filtroReg,
-                generalParam);
+                startItemPosition);
 
             // The first call, with the offset parameter set to 1, serves both to read the total
             // count and as the first page of results.
@@ -165,14 +165,14 @@ namespace Qualaren.Ambiente.SistriModule
                     // so call 2 starts at 21 and call 3 at 41, after the first request's offset of 1.
                     if (iCall > 1)
                     {
-                        generalParam.@long = (iCall - 1) * itemsForCall + 1;
+                        startItemPosition.@long = (iCall - 1) * itemsForCall + 1;
                         
                         eList = SISProxyRegistrazioniCrono.GetElencoRegistrazioniCrono(
                              Engine.Instance.SISTRI_IDENTITY_NAME,
                              Engine.Instance.SISTRI_USER_ID,
                              idSisRegistroCrono,
                              filtroReg,
-                            generalParam);
+                            startItemPosition);
                     }
 
                     iCall++;

@@ -104,18 +104,17 @@ namespace Qualaren.Ambiente.SistriModule
         {
             // Uso la Versione = 1 per poterli riscaricare tutti
             ElencoMovimentazioni movs = null;
-            // The request value is fixed at 1 so that every movement is downloaded again, as the
-            // existing comment says. The local database then decides what to replace using each
-            // movement's version.
-            LongNumber versionePaginazioneRichiesta = new LongNumber();
+            // The first page starts at item 1, so every movement is downloaded again. The local
+            // database then decides what to replace using each movement's version.
+            LongNumber startItemPosition = new LongNumber();
             long index = 1;
-            versionePaginazioneRichiesta.@long = index;
+            startItemPosition.@long = index;
             try
             {
                 // The first page is fetched alone so that itemsIndividuati is known before the
                 // paging loop begins. Errors are logged and rethrown so the async wrapper can
                 // report them.
-                movs = SISProxySchede.GetElencoMovimentazioni(Engine.Instance.SISTRI_IDENTITY_NAME, Engine.Instance.SISTRI_USER_ID, filtro, versionePaginazioneRichiesta);
+                movs = SISProxySchede.GetElencoMovimentazioni(Engine.Instance.SISTRI_IDENTITY_NAME, Engine.Instance.SISTRI_USER_ID, filtro, startItemPosition);
             }
             catch (Exception ex)
             {
@@ -146,10 +145,10 @@ namespace Qualaren.Ambiente.SistriModule
                 index <= movs.itemsIndividuati.@long;
                 index += 20)
             {
-                versionePaginazioneRichiesta.@long = index;
+                startItemPosition.@long = index;
                 try
                 {
-                    movs = SISProxySchede.GetElencoMovimentazioni(Engine.Instance.SISTRI_IDENTITY_NAME, Engine.Instance.SISTRI_USER_ID, filtro, versionePaginazioneRichiesta);
+                    movs = SISProxySchede.GetElencoMovimentazioni(Engine.Instance.SISTRI_IDENTITY_NAME, Engine.Instance.SISTRI_USER_ID, filtro, startItemPosition);
                 }
                 catch (Exception ex)
                 {
@@ -183,7 +182,7 @@ namespace Qualaren.Ambiente.SistriModule
                 // The existing row is deleted before insert instead of updated, so a changed
                 // movement leaves exactly one row per IdSis.
                 OleDbCommand deleteCmd = new OleDbCommand("DELETE FROM Movimentazioni WHERE IdSis = ? ");
-                deleteCmd.Parameters.Add("idSis", OleDbType.VarChar).Value = (object)movimentazione.idSIS ?? string.Empty;
+                deleteCmd.Parameters.Add("idSis", OleDbType.VarChar).Value = movimentazione.idSIS ?? string.Empty;
                 Engine.Instance.sistriDbHelper.ExecuteNonQuery(deleteCmd);
 
                 // The column list order must match the order in which parameters are added below,
@@ -213,7 +212,7 @@ namespace Qualaren.Ambiente.SistriModule
 
                 // Elimino le schede associate per non avere problemi in caso di aggiornamenti di una movimentazione già scaricata
                 deleteCmd = new OleDbCommand("DELETE FROM SchedeMovimentazione WHERE IdSisMovimentazione = ? ");
-                deleteCmd.Parameters.Add("idSisMovimentazione", OleDbType.VarChar).Value = (object)movimentazione.idSIS ?? string.Empty;
+                deleteCmd.Parameters.Add("idSisMovimentazione", OleDbType.VarChar).Value = movimentazione.idSIS ?? string.Empty;
                 Engine.Instance.sistriDbHelper.ExecuteNonQuery(deleteCmd);
 
                 // Inserisco per ogni idSis scheda associata i record ad apposita tabella
@@ -229,9 +228,9 @@ namespace Qualaren.Ambiente.SistriModule
                             + " VALUES(?, ?, ?)";
 
                         cmd = new OleDbCommand(commandText);
-                        cmd.Parameters.Add("idSisMovimentazione", OleDbType.VarChar).Value = (object)movimentazione.idSIS ?? string.Empty;
-                        cmd.Parameters.Add("idSisScheda", OleDbType.VarChar).Value = (object)idSchedaAssociata ?? string.Empty;
-                        cmd.Parameters.Add("idSistri", OleDbType.VarChar).Value = (object)movimentazione.idSISTRI ?? string.Empty;
+                        cmd.Parameters.Add("idSisMovimentazione", OleDbType.VarChar).Value = movimentazione.idSIS ?? string.Empty;
+                        cmd.Parameters.Add("idSisScheda", OleDbType.VarChar).Value = idSchedaAssociata ?? string.Empty;
+                        cmd.Parameters.Add("idSistri", OleDbType.VarChar).Value = movimentazione.idSISTRI ?? string.Empty;
                         Engine.Instance.sistriDbHelper.ExecuteNonQuery(cmd);
                     }
                 }
@@ -270,7 +269,7 @@ namespace Qualaren.Ambiente.SistriModule
 
                 commandText = "DELETE FROM SchedeSummary WHERE IdSis = ?";
                 cmd = new OleDbCommand(commandText);
-                cmd.Parameters.Add("idSis", OleDbType.VarChar).Value = (object)sistri_Summary.idSIS ?? string.Empty;
+                cmd.Parameters.Add("idSis", OleDbType.VarChar).Value = sistri_Summary.idSIS ?? string.Empty;
                 Engine.Instance.sistriDbHelper.ExecuteNonQuery(cmd);
 
                 // As with the movement insert, the 13 columns must appear in the same order as the
@@ -308,7 +307,7 @@ namespace Qualaren.Ambiente.SistriModule
 
                 commandText = "DELETE FROM Schede WHERE IdSis = ?";
                 cmd = new OleDbCommand(commandText);
-                cmd.Parameters.Add("idSis", OleDbType.VarChar).Value = (object)scheda.idSIS ?? string.Empty;
+                cmd.Parameters.Add("idSis", OleDbType.VarChar).Value = scheda.idSIS ?? string.Empty;
                 Engine.Instance.sistriDbHelper.ExecuteNonQuery(cmd);
 
                 // The column and value lists are filled in only after all parameters are added,

@@ -331,7 +331,7 @@ namespace Qualaren.Ambiente.SistriModule
 				for (int k = 0; k < this.dgvULAmbiente.RowCount; k++) {
 					//se la UL passo il controllo sull'abbinamento automatico e sul codice isat
 					if (string.Compare(this.dgvSediSistri.Rows[i].Cells["CodiceIstatLocalita"].Value.ToString(), this.dgvULAmbiente.Rows[k].Cells["ISTAT_COMUNE"].Value.ToString(), true, System.Globalization.CultureInfo.InvariantCulture) == 0 
-						&& this.IsUlAbbinata((string)this.dgvULAmbiente["RIFERIMENTO", k].Value.ToString()) == false
+						&& this.IsUlAbbinata(this.dgvULAmbiente["RIFERIMENTO", k].Value.ToString()) == false
 						&& AnagHelper.IsTipoAttivitaEqual(this.dgvSediSistri["SottoCategorie", i].Value.ToString(), this.dgvULAmbiente["CodAttivita", k].Value.ToString()) )
                     {
 

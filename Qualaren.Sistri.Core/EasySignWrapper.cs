@@ -84,7 +84,7 @@ namespace Qualaren.Sistri.Core
             StringBuilder hash_file = new StringBuilder(256);
             int size = 0;
             //Simula l'hash di un file di testo
-            int rit = EasyHashFile("test.txt", hash_file, ref size, (int)0);
+            int rit = EasyHashFile("test.txt", hash_file, ref size, 0);
             Console.WriteLine("{0}", ByteArrayToString(hash_file.ToString()));
 
 

@@ -25,11 +25,9 @@ namespace Qualaren.Sistri.Core
 
         public OleDbConnection GetDbConnection()
         {
-            string sPath = dbPath;
-
             // The password is inserted into the connection string as is. A password that contains
             // a semicolon would split the string.
-            string connectionString = string.Format(@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Jet OLEDB:Database Password={1};", sPath, dbPassword);
+            string connectionString = string.Format(@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Jet OLEDB:Database Password={1};", dbPath, dbPassword);
 
             OleDbConnection connection = new OleDbConnection(connectionString);
 

@@ -230,7 +230,7 @@ namespace Qualaren.Sistri.Core.OpenSSL
                     // Success is not taken from this call; it is judged only by the file checked
                     // below.
                     OpenSSLHelper.BuildCertP12(userCert, key, rootCACert, path);
-                    string p12Path = Path.Combine(path, "certificate.p12");
+                    string p12Path = Path.Combine(path, OpenSSLHelper.P12_FILE_NAME);
                     // A missing or zero-length certificate.p12 counts as failure, so an empty file
                     // left by a failed build is never reported as success.
                     if (File.Exists(p12Path) && (File.ReadAllBytes(p12Path).Length > 0))
